@@ -4,7 +4,6 @@ using System.Net;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Microsoft.Win32;
-using QTaskManager.Log;
 using QTaskManager.QuabenixWeb;
 
 

@@ -437,6 +437,43 @@ namespace QTaskManager.QuabenixWeb {
             this.CleanUpResult = CleanUpResult;
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class XmlTask {
+        
+        /// <summary>
+        /// The task's id on the service, the value that the requests send as taskLink.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int Link;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Title;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Status;
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class XmlUser {
+        
+        /// <summary>
+        /// ID and Password are what every request sends as userID and userPassword.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int ID;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Password;
+    }
 }
 
 #pragma warning restore 1591
