@@ -474,6 +474,291 @@ namespace QTaskManager.QuabenixWeb {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string Password;
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfLong", Namespace="http://www.taskservice.example/", ItemName="long")]
+    public class ArrayOfLong : System.Collections.Generic.List<long> {
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class CreateTaskRequestBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int userID;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string userPassword;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public QTaskManager.QuabenixWeb.XmlTask task;
+        
+        public CreateTaskRequestBody() {
+        }
+        
+        public CreateTaskRequestBody(int userID, string userPassword, QTaskManager.QuabenixWeb.XmlTask task) {
+            this.userID = userID;
+            this.userPassword = userPassword;
+            this.task = task;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class CreateTaskResponseBody {
+        
+        /// <summary>
+        /// The link of the task the service created.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int CreateTaskResult;
+        
+        public CreateTaskResponseBody() {
+        }
+        
+        public CreateTaskResponseBody(int CreateTaskResult) {
+            this.CreateTaskResult = CreateTaskResult;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UpdateTaskRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateTask", Namespace="http://www.taskservice.example/", Order=0)]
+        public QTaskManager.QuabenixWeb.UpdateTaskRequestBody Body;
+        
+        public UpdateTaskRequest() {
+        }
+        
+        public UpdateTaskRequest(QTaskManager.QuabenixWeb.UpdateTaskRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class UpdateTaskRequestBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int userID;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string userPassword;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public QTaskManager.QuabenixWeb.XmlTask task;
+        
+        public UpdateTaskRequestBody() {
+        }
+        
+        public UpdateTaskRequestBody(int userID, string userPassword, QTaskManager.QuabenixWeb.XmlTask task) {
+            this.userID = userID;
+            this.userPassword = userPassword;
+            this.task = task;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class UpdateTaskResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool UpdateTaskResult;
+        
+        public UpdateTaskResponseBody() {
+        }
+        
+        public UpdateTaskResponseBody(bool UpdateTaskResult) {
+            this.UpdateTaskResult = UpdateTaskResult;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.taskservice.example/")]
+    public partial class UpdateTaskProductResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool UpdateTaskProductResult;
+        
+        public UpdateTaskProductResponseBody() {
+        }
+        
+        public UpdateTaskProductResponseBody(bool UpdateTaskProductResult) {
+            this.UpdateTaskProductResult = UpdateTaskProductResult;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AddTaskCommentRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="AddTaskComment", Namespace="http://www.taskservice.example/", Order=0)]
+        public QTaskManager.QuabenixWeb.AddTaskCommentRequestBody Body;
+        
+        public AddTaskCommentRequest() {
+        }
+        
+        public AddTaskCommentRequest(QTaskManager.QuabenixWeb.AddTaskCommentRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UpdateTaskProductRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateTaskProduct", Namespace="http://www.taskservice.example/", Order=0)]
+        public QTaskManager.QuabenixWeb.UpdateTaskProductRequestBody Body;
+        
+        public UpdateTaskProductRequest() {
+        }
+        
+        public UpdateTaskProductRequest(QTaskManager.QuabenixWeb.UpdateTaskProductRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CleanUpRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="CleanUp", Namespace="http://www.taskservice.example/", Order=0)]
+        public QTaskManager.QuabenixWeb.CleanUpRequestBody Body;
+        
+        public CleanUpRequest() {
+        }
+        
+        public CleanUpRequest(QTaskManager.QuabenixWeb.CleanUpRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://www.taskservice.example/", ConfigurationName="QuabenixWeb.TaskServiceSoap")]
+    public interface TaskServiceSoap {
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/CreateTask", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.CreateTaskResponse CreateTask(QTaskManager.QuabenixWeb.CreateTaskRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/UpdateTask", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.UpdateTaskResponse UpdateTask(QTaskManager.QuabenixWeb.UpdateTaskRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/UpdateTaskStatus", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.UpdateTaskStatusResponse UpdateTaskStatus(QTaskManager.QuabenixWeb.UpdateTaskStatusRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/AddTaskComment", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.AddTaskCommentResponse AddTaskComment(QTaskManager.QuabenixWeb.AddTaskCommentRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/UpdateTaskProduct", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.UpdateTaskProductResponse UpdateTaskProduct(QTaskManager.QuabenixWeb.UpdateTaskProductRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.taskservice.example/CleanUp", ReplyAction="*")]
+        QTaskManager.QuabenixWeb.CleanUpResponse CleanUp(QTaskManager.QuabenixWeb.CleanUpRequest request);
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class TaskServiceSoapClient : global::System.ServiceModel.ClientBase<QTaskManager.QuabenixWeb.TaskServiceSoap>, QTaskManager.QuabenixWeb.TaskServiceSoap {
+        
+        public TaskServiceSoapClient(global::System.ServiceModel.Channels.Binding binding, global::System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.CreateTaskResponse QTaskManager.QuabenixWeb.TaskServiceSoap.CreateTask(QTaskManager.QuabenixWeb.CreateTaskRequest request) {
+            return base.Channel.CreateTask(request);
+        }
+        
+        public int CreateTask(int userID, string userPassword, QTaskManager.QuabenixWeb.XmlTask task) {
+            QTaskManager.QuabenixWeb.CreateTaskRequest inValue = new QTaskManager.QuabenixWeb.CreateTaskRequest(new QTaskManager.QuabenixWeb.CreateTaskRequestBody(userID, userPassword, task));
+            QTaskManager.QuabenixWeb.CreateTaskResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).CreateTask(inValue);
+            return retVal.Body.CreateTaskResult;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.UpdateTaskResponse QTaskManager.QuabenixWeb.TaskServiceSoap.UpdateTask(QTaskManager.QuabenixWeb.UpdateTaskRequest request) {
+            return base.Channel.UpdateTask(request);
+        }
+        
+        public bool UpdateTask(int userID, string userPassword, QTaskManager.QuabenixWeb.XmlTask task) {
+            QTaskManager.QuabenixWeb.UpdateTaskRequest inValue = new QTaskManager.QuabenixWeb.UpdateTaskRequest(new QTaskManager.QuabenixWeb.UpdateTaskRequestBody(userID, userPassword, task));
+            QTaskManager.QuabenixWeb.UpdateTaskResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).UpdateTask(inValue);
+            return retVal.Body.UpdateTaskResult;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.UpdateTaskStatusResponse QTaskManager.QuabenixWeb.TaskServiceSoap.UpdateTaskStatus(QTaskManager.QuabenixWeb.UpdateTaskStatusRequest request) {
+            return base.Channel.UpdateTaskStatus(request);
+        }
+        
+        public bool UpdateTaskStatus(int userID, string userPassword, int taskLink, int newStatus, System.DateTime actionDate, int userActionID, int condition) {
+            QTaskManager.QuabenixWeb.UpdateTaskStatusRequest inValue = new QTaskManager.QuabenixWeb.UpdateTaskStatusRequest(new QTaskManager.QuabenixWeb.UpdateTaskStatusRequestBody(userID, userPassword, taskLink, newStatus, actionDate, userActionID, condition));
+            QTaskManager.QuabenixWeb.UpdateTaskStatusResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).UpdateTaskStatus(inValue);
+            return retVal.Body.UpdateTaskStatusResult;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.AddTaskCommentResponse QTaskManager.QuabenixWeb.TaskServiceSoap.AddTaskComment(QTaskManager.QuabenixWeb.AddTaskCommentRequest request) {
+            return base.Channel.AddTaskComment(request);
+        }
+        
+        public bool AddTaskComment(int userID, string userPassword, int taskLink, string taskComment, int createdByLink, System.DateTime created) {
+            QTaskManager.QuabenixWeb.AddTaskCommentRequest inValue = new QTaskManager.QuabenixWeb.AddTaskCommentRequest(new QTaskManager.QuabenixWeb.AddTaskCommentRequestBody(userID, userPassword, taskLink, taskComment, createdByLink, created));
+            QTaskManager.QuabenixWeb.AddTaskCommentResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).AddTaskComment(inValue);
+            return retVal.Body.AddTaskCommentResult;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.UpdateTaskProductResponse QTaskManager.QuabenixWeb.TaskServiceSoap.UpdateTaskProduct(QTaskManager.QuabenixWeb.UpdateTaskProductRequest request) {
+            return base.Channel.UpdateTaskProduct(request);
+        }
+        
+        public bool UpdateTaskProduct(int userID, string userPassword, int taskLink, string barcode, string productID, decimal quantity) {
+            QTaskManager.QuabenixWeb.UpdateTaskProductRequest inValue = new QTaskManager.QuabenixWeb.UpdateTaskProductRequest(new QTaskManager.QuabenixWeb.UpdateTaskProductRequestBody(userID, userPassword, taskLink, barcode, productID, quantity));
+            QTaskManager.QuabenixWeb.UpdateTaskProductResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).UpdateTaskProduct(inValue);
+            return retVal.Body.UpdateTaskProductResult;
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        QTaskManager.QuabenixWeb.CleanUpResponse QTaskManager.QuabenixWeb.TaskServiceSoap.CleanUp(QTaskManager.QuabenixWeb.CleanUpRequest request) {
+            return base.Channel.CleanUp(request);
+        }
+        
+        public QTaskManager.QuabenixWeb.ArrayOfLong CleanUp(int userID, string userPassword, QTaskManager.QuabenixWeb.ArrayOfLong existingItems, object classType) {
+            QTaskManager.QuabenixWeb.CleanUpRequest inValue = new QTaskManager.QuabenixWeb.CleanUpRequest(new QTaskManager.QuabenixWeb.CleanUpRequestBody(userID, userPassword, existingItems, classType));
+            QTaskManager.QuabenixWeb.CleanUpResponse retVal = ((QTaskManager.QuabenixWeb.TaskServiceSoap)(this)).CleanUp(inValue);
+            return retVal.Body.CleanUpResult;
+        }
+    }
 }
 
 #pragma warning restore 1591
