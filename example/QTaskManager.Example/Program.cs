@@ -42,14 +42,11 @@ namespace QTaskManager.Example
             TaskServiceSoapClient client = new TaskServiceSoapClient(new BasicHttpBinding(),
                 new EndpointAddress(GlobalSettings.QuabenixBaseURL + "TaskService.asmx"));
 
-            // The links the client holds, and one the server never gave, for the clean-up.
-            ArrayOfLong links = new ArrayOfLong { -1 };
             for (int i = 3; i < args.Length; i++)
             {
                 XmlTask task = new XmlTask { Title = args[i] };
                 task.Link = client.CreateTask(user.ID, user.Password, task);
                 GlobalSettings.TaskList.Add(task);
-                links.Add(task.Link);
                 Console.WriteLine("CreateTask \"{0}\": link {1}", task.Title, task.Link);
             }
 
@@ -64,6 +61,12 @@ namespace QTaskManager.Example
                 Console.WriteLine("UpdateTaskProduct: " + client.UpdateTaskProduct(user.ID, user.Password, first.Link, "5701234567890", null, 2));
             }
 
+            // The links the client holds, and one the server never gave.
+            ArrayOfLong links = new ArrayOfLong { -1 };
+            foreach (XmlTask task in GlobalSettings.TaskList)
+            {
+                links.Add(task.Link);
+            }
             // The result may be left out of the reply, so a null means nothing to drop.
             ArrayOfLong dropped = client.CleanUp(user.ID, user.Password, links, "XmlTask") ?? new ArrayOfLong();
             GlobalSettings.TaskList.RemoveAll(task => dropped.Contains(task.Link));

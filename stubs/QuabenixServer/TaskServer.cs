@@ -116,9 +116,10 @@ namespace QuabenixServer
             switch (operation)
             {
                 case "CreateTask":
-                    link = allowed ? _tasks.Count + 1 : 0;
+                    link = 0;
                     if (allowed)
                     {
+                        link = _tasks.Count + 1;
                         _tasks[link] = new StoredTask { Title = (string)task.Element(Service + "Title"), Status = (int)task.Element(Service + "Status") };
                     }
                     result = link;
@@ -166,7 +167,8 @@ namespace QuabenixServer
                     result = ids.Select(id => new XElement(Service + "long", id)).ToList();
                     break;
             }
-            Console.WriteLine("{0} link {1}: {2}", operation, link, result is List<XElement> ? string.Join(",", ((List<XElement>)result).Select(id => id.Value)) : result);
+            IEnumerable<XElement> list = result as IEnumerable<XElement>;
+            Console.WriteLine("{0} link {1}: {2}", operation, link, list == null ? result : string.Join(",", list.Select(id => id.Value)));
             return result;
         }
     }
